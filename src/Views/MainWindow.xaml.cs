@@ -15,6 +15,18 @@ using System.Windows.Shell;
 namespace DocumentOprations.Views
 {
     /// <summary>
+    /// The program's main window; script in its preview reaches it through PreviewScriptBridge.
+    /// </summary>
+    public partial class MainWindow : Window
+    {
+        public MainWindow()
+        {
+            InitializeComponent();
+            Preview.ObjectForScripting = new PreviewScriptBridge(this);
+        }
+    }
+
+    /// <summary>
     /// Script in the preview reaches this object through COM, so it must stay ComVisible and
     /// public.
     /// </summary>
