@@ -19,6 +19,9 @@ namespace DocumentOprations.Views
     /// </summary>
     public partial class MainWindow : Window
     {
+        /// <summary>
+        /// Loads the window's view and hands its preview the script bridge.
+        /// </summary>
         public MainWindow()
         {
             InitializeComponent();
